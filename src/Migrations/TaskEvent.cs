@@ -3,7 +3,6 @@ namespace VallaLio.Business.Schedule.Migrations
     using System;
     using System.Data.Entity.Migrations;
     
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("EntityFramework.Migrations", "6.2.0-61023")]
     public partial class TaskEvent : DbMigration
     {
         /// <summary>
