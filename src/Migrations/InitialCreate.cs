@@ -44,6 +44,8 @@ namespace VallaLio.Business.Schedule.Migrations
                         JobId = c.Int(nullable: false),
                         WorkerTypeId = c.Int(nullable: false),
                         SyncAsync = c.Boolean(nullable: false),
+                        RetryAmount = c.Int(nullable: false),
+                        YieldResults = c.Boolean(nullable: false),
                         CreationDate = c.String(),
                         LastModifiedDate = c.String(),
                         LastModifiedBy = c.String(),
@@ -82,6 +84,7 @@ namespace VallaLio.Business.Schedule.Migrations
                         NextActivationDate = c.DateTimeOffset(precision: 7),
                         Status = c.String(),
                         TimeTableId = c.Int(nullable: false),
+                        ExecuteOn = c.DateTimeOffset(precision: 7),
                     })
                 .PrimaryKey(t => t.Id)
                 .ForeignKey("Sch.TimeTable", t => t.TimeTableId)

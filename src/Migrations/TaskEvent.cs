@@ -46,6 +46,7 @@ namespace VallaLio.Business.Schedule.Migrations
                         ProcessType = c.String(nullable: false),
                         SerializedException = c.DateTimeOffset(nullable: false, precision: 7),
                         ServerMachineName = c.String(nullable: false),
+                        Task_Failed = c.Boolean(nullable: false),
                     })
                 .PrimaryKey(t => t.Id)
                 .ForeignKey("Sch.Job", t => t.JobId)
