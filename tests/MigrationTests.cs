@@ -17,6 +17,8 @@ namespace VallaLio.Business.Schedule.Tests
         {
             var script = Script(DbMigrator.InitialDatabase);
 
+            Assert.Matches(@"\[CreatedAtt\] \[datetimeoffset\]\(7\) NOT NULL,\s+\[CreatedAppId\] \[nvarchar\]\(max\) NOT NULL,", script);
+            Assert.Matches(@"\[SerializedException\] \[nvarchar\]\(max\) NOT NULL,", script);
             Assert.Matches(@"CREATE TABLE \[Sch\]\.\[TaskEvent\][^;]*\[Task_Failed\] \[bit\] NOT NULL,\s+CONSTRAINT \[PK_Sch\.TaskEvent\]", script);
             Assert.Equal(
                 script.IndexOf("ALTER TABLE [Sch].[Task] ALTER COLUMN [Failed] [bit] NULL"),

@@ -18,28 +18,29 @@ namespace VallaLio.Business.Schedule.Domain.ScheduleContext
 
         public virtual Task Task { get; set; }
 
+        public DateTimeOffset CreatedAtt { get; set; }
+
         [Required]
-        public string CreatedAtt { get; set; }
+        public string CreatedAppId { get; set; }
 
-        public DateTimeOffset CreatedAppId { get; set; }
+        [Required]
+        public string CreatedUserId { get; set; }
 
-        public DateTimeOffset CreatedUserId { get; set; }
-
-        public DateTimeOffset? CreatedWksId { get; set; }
+        public string CreatedWksId { get; set; }
 
         public string CreatedPrgId { get; set; }
 
         public DateTimeOffset EditedAt { get; set; }
 
-        public DateTimeOffset? EditedAppId { get; set; }
+        public string EditedAppId { get; set; }
 
-        public DateTimeOffset? EditedPrgId { get; set; }
+        public string EditedPrgId { get; set; }
 
-        public DateTimeOffset? EditedUserId { get; set; }
+        public string EditedUserId { get; set; }
 
         public string EditedWksId { get; set; }
 
-        public DateTimeOffset? EventKindCode { get; set; }
+        public string EventKindCode { get; set; }
 
         public string EventKindDesc { get; set; }
 
@@ -54,7 +55,8 @@ namespace VallaLio.Business.Schedule.Domain.ScheduleContext
         [Required]
         public string ProcessType { get; set; }
 
-        public DateTimeOffset SerializedException { get; set; }
+        [Required]
+        public string SerializedException { get; set; }
 
         [Required]
         public string ServerMachineName { get; set; }
